@@ -11,7 +11,7 @@ namespace NatsukusayaSample0
                               "kj.           夢", "hg.の", "kj.跡", "es.\n",
                               "dt.                .....", "nJ.芭蕉", "es.\n\n"}; 
         string[]NatsukusayaE={"da.The", "nn. summer", "nn. grasses", "pm. -", "es.\n",
-                              "pp.     Of", "aj. brave", "nn. solidiers'", "nn. dreams", "es.\n",
+                              "pp.     Of", "aj. brave", "nn. soldiers'", "nn. dreams", "es.\n",
                               "da.          The", "nn. aftermath", "pm..", "es.\n",
                               "dt.        ...", "vb. Translated", "pp. by", "nE. Donald Keene", "es.\n",
                               "nn.  ", "es.\n"};

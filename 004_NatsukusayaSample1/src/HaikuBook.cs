@@ -9,7 +9,7 @@ namespace NatsukusayaSample1
                                   "kj.  ", "es.\n"};
 
         string[] NatsukusayaE = { "da.The"      , "aj. summer", "nn. grasses",                "pm.-"          , "es.\n",
-                                  "pp.     Of"    , "aj. brave" , "nn. solidiers'"         , "nn. dreams" , "es.\n",
+                                  "pp.     Of"    , "aj. brave" , "nn. soldiers'"         , "nn. dreams" , "es.\n",
                                   "da.          The"    , "nn. aftermath"      , "pm.."            , "es.\n",
                                   "dt.        ...", "vb. Translated" , "pp. by" , "nE. Donald Keene"           , "es.\n",
                                   "nn.  ", "es.\n"};

@@ -6,7 +6,7 @@ namespace NatsukusayaSample2
 
 		public still()
 		{
-			phrase = "still";
+			phrase = " still";
 		}
 		void IWrite575E.Write575E(IPhraseWritersGroupE ipwgE)
 		{

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using HAIKU = Kanayomi.EnglishVerse;
 
 //--------------文章のランダム表示&色表示用プログラム３-------//
 namespace OkuNoHosomichi

@@ -1,3 +1,4 @@
+using HAIKU = Kanayomi.EnglishVerse;
 namespace OkuNoHosomichiX
 {
 	public class HaikuBookTest3
