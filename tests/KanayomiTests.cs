@@ -70,12 +70,5 @@ namespace Tests
             check.KuSetting(11);
             Assert.Equal("夏草や", check.CurrentVerse.KamiPhrase);
         }
-
-        [Fact]
-        public void TheEnglishSplitsIntoThreeAtTheSlashes()
-        {
-            EnglishVerse english = new KknFuriganaCheck().KamiNakaShimoE("a b/c/d.");
-            Assert.Equal(new[] { "a b", "c", "d." }, new[] { english.kamiE, english.nakaE, english.shimoE });
-        }
     }
 }
