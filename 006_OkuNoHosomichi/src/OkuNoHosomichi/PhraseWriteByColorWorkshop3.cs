@@ -19,8 +19,8 @@ namespace OkuNoHosomichi
         void IDisplayWorkshop3.WriteByColor3(string phrase,Color color)
         {
             richtextbox.AppendText(phrase);
-            richtextbox.Select(leftOfPhrase, phrase.Length);
-            leftOfPhrase += phrase.Length;
+            richtextbox.Select(leftOfPhrase, richtextbox.TextLength - leftOfPhrase);
+            leftOfPhrase = richtextbox.TextLength;
             richtextbox.SelectionColor = color;
         }
     }
