@@ -36,43 +36,41 @@ namespace Kuawase
 
         public static bool operator == (Verse leftKu, Verse rightKu)
         {
-            return (bool)(leftKu.KuKey == rightKu.KuKey);
+            return leftKu.KuKey == rightKu.KuKey;
         }
 
         public static bool operator == (Verse leftKu, int rightI)
         {
-            return (bool)(leftKu.KuKey == rightI);
+            return leftKu.KuKey == rightI;
         }
 
         public static bool operator == (int leftI, Verse rightKu)
         {
-            return (bool)(leftI == rightKu.KuKey);
+            return leftI == rightKu.KuKey;
         }
 
         public static bool operator != (Verse leftKu, Verse rightKu)
         {
-            return (bool)(leftKu.KuKey != rightKu.KuKey);
+            return leftKu.KuKey != rightKu.KuKey;
         }
 
         public static bool operator != (Verse leftKu, int rightI)
         {
-            return (bool)(leftKu.KuKey != rightI);
+            return leftKu.KuKey != rightI;
         }
 
         public static bool operator != (int leftI, Verse rightKu)
         {
-            return (bool)(leftI != rightKu.KuKey);
+            return leftI != rightKu.KuKey;
         }
 
         public static Verse operator ++ (Verse ku)
         {
             string tmp;
-            int newKey;
 
             tmp = ku.KamiPhrase + "    " + ku.NakaPhrase + "    " + ku.ShimoPhrase;
-            newKey = ku.KuKey;
 
-            return (new Verse(tmp, tmp, tmp, newKey));
+            return (new Verse(tmp, tmp, tmp, ku.KuKey));
         }
 
         public override bool Equals(object o1)
