@@ -25,105 +25,105 @@ namespace Kuawase
 
         public void HaikuSynthesis(ref string kami, ref string naka, ref string shimo)
         {
-            Verse kami1 = new Verse("");
-            Verse naka1 = new Verse("");
-            Verse shimo1 = new Verse("");
+            Verse kamiVerse = new Verse("");
+            Verse nakaVerse = new Verse("");
+            Verse shimoVerse = new Verse("");
 
             correctPhrases = "正解が出せません。上、中、下の句がバラバラです。";
 
             switch(kami) 
             {
                 case "くさのとも":
-                    kami1 = this.Kusanotomo;
+                    kamiVerse = this.Kusanotomo;
                     break;
                 case "ゆくはるや":
-                    kami1 = this.Yukuharuya;
+                    kamiVerse = this.Yukuharuya;
                     break;
                 case "しばらくは":
-                    kami1 = this.Shibarakuwa;
+                    kamiVerse = this.Shibarakuwa;
                     break;
                 case "かさねとは":
-                    kami1 = this.Kasanetowa;
+                    kamiVerse = this.Kasanetowa;
                     break;
                 case "なつやまに":
-                    kami1 = this.Natsuyamani;
+                    kamiVerse = this.Natsuyamani;
                     break;
             }
 
             switch (naka) 
             {
                 case "すみかはるよぞ":
-                    naka1 = this.Kusanotomo;
+                    nakaVerse = this.Kusanotomo;
                     break;
                 case "とりなきうをの":
-                    naka1 = this.Yukuharuya;
+                    nakaVerse = this.Yukuharuya;
                     break;
                 case "たきにこもるや":
-                    naka1 = this.Shibarakuwa;
+                    nakaVerse = this.Shibarakuwa;
                     break;
                 case "やえなでしこの":
-                    naka1 = this.Kasanetowa;
+                    nakaVerse = this.Kasanetowa;
                     break;
                 case "あしだををがむ":
-                    naka1 = this.Natsuyamani;
+                    nakaVerse = this.Natsuyamani;
                     break;
             }
 
             switch (shimo)
             {
                 case "ひなのいえ":
-                    shimo1 = Kusanotomo;
+                    shimoVerse = Kusanotomo;
                     break;
                 case "めはなみだ":
-                    shimo1 = Yukuharuya;
+                    shimoVerse = Yukuharuya;
                     break;
                 case "げのはじめ":
-                    shimo1 = Shibarakuwa;
+                    shimoVerse = Shibarakuwa;
                     break;
                 case "ななるべし":
-                    shimo1 = Kasanetowa;
+                    shimoVerse = Kasanetowa;
                     break;
                 case "かどでかな":
-                    shimo1 = Natsuyamani;
+                    shimoVerse = Natsuyamani;
                     break;
             }
             
             // answerPhrases形成
-            answerPhrases = kami1.KamiPhrase + "    " + naka1.NakaPhrase + "    " + shimo1.ShimoPhrase;
+            answerPhrases = kamiVerse.KamiPhrase + "    " + nakaVerse.NakaPhrase + "    " + shimoVerse.ShimoPhrase;
 
             //3点検査                                                
 
             score = 34;
 
-            if (kami1 == naka1)
+            if (kamiVerse == nakaVerse)
             {
                 score = 67;
-                correctPhrases =    kami1.KamiPhrase + "    " +
-                                    naka1.NakaPhrase + "    ";
+                correctPhrases =    kamiVerse.KamiPhrase + "    " +
+                                    nakaVerse.NakaPhrase + "    ";
             }
 
-            if (kami1 == shimo1)
+            if (kamiVerse == shimoVerse)
             {
                 score = 67;
-                correctPhrases =    kami1.KamiPhrase + "　　　　　　　　　" + 
-                                    "    " + shimo1.ShimoPhrase;
+                correctPhrases =    kamiVerse.KamiPhrase + "　　　　　　　　　" + 
+                                    "    " + shimoVerse.ShimoPhrase;
             }
 
-            if (naka1 == shimo1)
+            if (nakaVerse == shimoVerse)
             {
                 score = 67;
                 correctPhrases =    "              " + 
-                                    naka1.NakaPhrase + "    " +
-                                    shimo1.ShimoPhrase;
+                                    nakaVerse.NakaPhrase + "    " +
+                                    shimoVerse.ShimoPhrase;
             }
 
-            if ((kami1 == naka1) && (naka1 == shimo1))
+            if ((kamiVerse == nakaVerse) && (nakaVerse == shimoVerse))
             {
                 score = 100;
-                correctPhrases = (++kami1).KamiPhrase;
+                correctPhrases = (++kamiVerse).KamiPhrase;
             }
 
-            if ((kami1 == 0) || (naka1 == 0) || (shimo1 == 0))
+            if ((kamiVerse == 0) || (nakaVerse == 0) || (shimoVerse == 0))
             {
                 score = 0;
                 correctPhrases = "正解が出せません。上、中、下句に未選定のものがあります。";
