@@ -83,28 +83,19 @@ namespace Kanayomi
 
         public string KknMyFurigana()
         {
-            string kknKami = KknWorking.KknKami;
-            string kknNaka = KknWorking.KknNaka;
-            string kknShimo = KknWorking.KknShimo;
-            string myFurigana = kknKami + "    " + kknNaka + "    " + kknShimo;
-            return myFurigana;                                
+            return KknWorking.KknKami + "    " + KknWorking.KknNaka + "    " + KknWorking.KknShimo;
         }
 
         public string KknCorrectFurigana()
         {
-            string kknKami = KknWorking.KknKami;
-            string kknNaka = KknWorking.KknNaka;
-            string kknShimo = KknWorking.KknShimo;
+            string correctKknKami = CurrentVerse.KknKami;
+            string correctKknNaka = CurrentVerse.KknNaka;
+            string correctKknShimo = CurrentVerse.KknShimo;
 
-            string ojiKknKami = CurrentVerse.KknKami;
-            string ojiKknNaka = CurrentVerse.KknNaka;
-            string ojiKknShimo = CurrentVerse.KknShimo;
-
-            if (kknKami == " ......................") ojiKknKami = " ......................";
-            if (kknNaka == " ............................ ") ojiKknNaka = " ............................";
-            if (kknShimo == "......................") ojiKknShimo = " ......................";
-            string KknOjiFurigana = ojiKknKami + "    " + ojiKknNaka + "    " + ojiKknShimo;
-            return KknOjiFurigana;
+            if (KknWorking.KknKami == " ......................") correctKknKami = " ......................";
+            if (KknWorking.KknNaka == " ............................ ") correctKknNaka = " ............................";
+            if (KknWorking.KknShimo == "......................") correctKknShimo = " ......................";
+            return correctKknKami + "    " + correctKknNaka + "    " + correctKknShimo;
         }
 
         public int Score()
