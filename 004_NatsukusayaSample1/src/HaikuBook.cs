@@ -25,27 +25,27 @@ namespace NatsukusayaSample1
             {
                 var EoS = NatsukusayaJ[i].Length; //EoSはEnd of Sequenceの略。
                 var Sequencer = NatsukusayaJ[i].Substring(0, 2); //「es.」などを取得
-                var Phases = NatsukusayaJ[i].Substring(3, EoS - 3); //それ以降の正味フレーズ共通部分を取得。
+                var Phrase = NatsukusayaJ[i].Substring(3, EoS - 3); //それ以降の正味フレーズ共通部分を取得。
 
                 switch (Sequencer) // 読み取ったシーケンサから、適切な色づけをする。
                 {
                     case "es":
-                        pwwX.WriteEscapeSequenceJ(Phases);
+                        pwwX.WriteEscapeSequenceJ(Phrase);
                         break;
                     case "kj":
-                        pwwX.WriteKanjiJ(Phases);
+                        pwwX.WriteKanjiJ(Phrase);
                         break;
                     case "hg":
-                        pwwX.WriteHiraganaJ(Phases);
+                        pwwX.WriteHiraganaJ(Phrase);
                         break;
                     case "kk":
-                        pwwX.WriteKatakanaJ(Phases);
+                        pwwX.WriteKatakanaJ(Phrase);
                         break;
                     case "nJ":
-                        pwwX.WriteNameJ(Phases);
+                        pwwX.WriteNameJ(Phrase);
                         break;
                     case "dt":
-                        pwwX.WriteDotsJ(Phases);
+                        pwwX.WriteDotsJ(Phrase);
                         break;
                     default:
                         pwwX.WriteNothingJ();
@@ -60,51 +60,51 @@ namespace NatsukusayaSample1
             {
                 var EoS = NatsukusayaE[i].Length; //EoSはEnd of Sequenceの略。
                 var Sequencer = NatsukusayaE[i].Substring(0, 2); //「es.」などを取得
-                var Phases = NatsukusayaE[i].Substring(3, EoS - 3); //それ以降の正味フレーズ共通部分を取得。
+                var Phrase = NatsukusayaE[i].Substring(3, EoS - 3); //それ以降の正味フレーズ共通部分を取得。
 
                 switch (Sequencer) // 読み取ったシーケンサから、適切な色づけをする。
                 {
                     case "aj":
-                        pwwX.WriteAdjectiveE(Phases);
+                        pwwX.WriteAdjectiveE(Phrase);
                         break;
                     case "av":
-                        pwwX.WriteAdverbE(Phases);
+                        pwwX.WriteAdverbE(Phrase);
                         break;
                     case "cj":
-                        pwwX.WriteConjunctionE(Phases);
+                        pwwX.WriteConjunctionE(Phrase);
                         break;
                     case "da":
-                        pwwX.WriteDefArticleE(Phases);
+                        pwwX.WriteDefArticleE(Phrase);
                         break;
                     case "ia":
-                        pwwX.WriteInfArticleE(Phases);
+                        pwwX.WriteInfArticleE(Phrase);
                         break;
                     case "nE":
-                        pwwX.WriteNameE(Phases);
+                        pwwX.WriteNameE(Phrase);
                         break;
                     case "nn":
-                        pwwX.WriteNounE(Phases);
+                        pwwX.WriteNounE(Phrase);
                         break;
                     case "pm":
-                        pwwX.WritePunctuationMarksE(Phases);
+                        pwwX.WritePunctuationMarksE(Phrase);
                         break;
                     case "pn":
-                        pwwX.WritePronounE(Phases);
+                        pwwX.WritePronounE(Phrase);
                         break;
                     case "pN":
-                        pwwX.WriteProperNounE(Phases);
+                        pwwX.WriteProperNounE(Phrase);
                         break;
                     case "pp":
-                        pwwX.WritePrepositionE(Phases);
+                        pwwX.WritePrepositionE(Phrase);
                         break;
                     case "vb":
-                        pwwX.WriteVerbE(Phases);
+                        pwwX.WriteVerbE(Phrase);
                         break;
                     case "dt":
-                        pwwX.WriteDotsE(Phases);
+                        pwwX.WriteDotsE(Phrase);
                         break;
                     case "es":
-                        pwwX.WriteEscapeSequenceE(Phases);
+                        pwwX.WriteEscapeSequenceE(Phrase);
                         break;
                     default:
                         pwwX.WriteNothingE();
