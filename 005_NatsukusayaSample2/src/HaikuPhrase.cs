@@ -9,11 +9,11 @@ namespace NatsukusayaSample2
 		private Color color;
 		private int phraseL;
 
-		public PhraseAnalyzer(string dummyPhrase)
+		public PhraseAnalyzer(string colorCodedPhrase)
 		{
-			phraseL = dummyPhrase.Length;
-			colorSelection = dummyPhrase.Substring(0, 3);
-			actualPhrase = dummyPhrase.Substring(4, phraseL - 4);
+			phraseL = colorCodedPhrase.Length;
+			colorSelection = colorCodedPhrase.Substring(0, 3);
+			actualPhrase = colorCodedPhrase.Substring(4, phraseL - 4);
 		}
 
 		protected string GetPhrase()
@@ -110,7 +110,7 @@ namespace NatsukusayaSample2
 
 	internal class HaikuPhrase: PhraseAnalyzer, IPhraseByColor
 	{
-		public HaikuPhrase(string dummyPhrase): base(dummyPhrase)
+		public HaikuPhrase(string colorCodedPhrase): base(colorCodedPhrase)
 		{
 		}
 
