@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using HAIKU = Kanayomi.EnglishVerse;
+using Kanayomi;
 
 //--------------文章のランダム表示&色表示用プログラム３-------//
 namespace OkuNoHosomichi
@@ -10,7 +10,7 @@ namespace OkuNoHosomichi
     {
         IPhraseByColor3[] phraseArrayE; // 松尾芭蕉の俳句の配列を宣言
 
-        public HaikuBookTest3(HAIKU ku)
+        public HaikuBookTest3(EnglishVerse ku)
         {
             string[] dummyPhrase = {
                 ku.kamiE,"\r\n     ", ku.nakaE, "\r\n          ", ku.shimoE, "\r\n        ...", " Translated", " by", " Donald Keene"

@@ -1,10 +1,10 @@
-using HAIKU = Kanayomi.EnglishVerse;
+using Kanayomi;
 namespace OkuNoHosomichiX
 {
 	public class HaikuBookTest3
 	{
 		IPhraseByColor3[] phraseArrayE;
-		public HaikuBookTest3(HAIKU ku)
+		public HaikuBookTest3(EnglishVerse ku)
 		{
 			string[] dummyArray = {
 				"\n", 
