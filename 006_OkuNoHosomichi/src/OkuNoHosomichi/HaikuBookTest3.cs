@@ -12,14 +12,14 @@ namespace OkuNoHosomichi
 
         public HaikuBookTest3(EnglishVerse ku)
         {
-            string[] dummyPhrase = {
+            string[] phrases = {
                 ku.kamiE,"\r\n     ", ku.nakaE, "\r\n          ", ku.shimoE, "\r\n        ...", " Translated", " by", " Donald Keene"
-            }; // 配列dummyPhraseに俳句をいれておく
+            }; // 配列phrasesに俳句をいれておく
             int[] p = new int[25];  //配列pを作成
 
             Random r = new Random();
             for (int i = 0; i <= 24; i++) p[i] = i + 1; //配列pに1,2,3...正の整数を代入
-            int nArray = dummyPhrase.Length;
+            int nArray = phrases.Length;
 
             phraseArrayE = new IPhraseByColor3[nArray];
 
@@ -33,7 +33,7 @@ namespace OkuNoHosomichi
                 p[j] = t; //格納する数字をかくはんする．
             }
 
-            for (m = 0; m <= nArray - 1; m++) phraseArrayE[m] = new HaikuPhrase3(dummyPhrase[m], p[m]);  //phraseArrayの0から最後にdummyPhraseの要素を代入，
+            for (m = 0; m <= nArray - 1; m++) phraseArrayE[m] = new HaikuPhrase3(phrases[m], p[m]);  //phraseArrayの0から最後にphrasesの要素を代入，
                                                                                                        //その時，pの整数も付加する．
         }
 
@@ -52,13 +52,13 @@ namespace OkuNoHosomichi
     abstract class PhraseAnalyzer3
     {
         readonly string actualPhrase;
-        readonly int n;
+        readonly int colorNumber;
         Color color;
 
-        public PhraseAnalyzer3(string dummyPhrase, int nDummy)
+        public PhraseAnalyzer3(string phrase, int colorNumber)
         {
-            actualPhrase = dummyPhrase;
-            n = nDummy;
+            actualPhrase = phrase;
+            this.colorNumber = colorNumber;
 
         }
 
@@ -69,7 +69,7 @@ namespace OkuNoHosomichi
 
         protected Color GetColor()
         {
-            switch (n)
+            switch (colorNumber)
             {
                 case 1: color = Color.Red; break;
                 case 2: color = Color.Tomato; break;
@@ -105,7 +105,7 @@ namespace OkuNoHosomichi
     class HaikuPhrase3 : PhraseAnalyzer3, IPhraseByColor3
     {
 
-        public HaikuPhrase3(string dummyPhrase, int n) : base(dummyPhrase, n)
+        public HaikuPhrase3(string phrase, int colorNumber) : base(phrase, colorNumber)
         {
         }
 

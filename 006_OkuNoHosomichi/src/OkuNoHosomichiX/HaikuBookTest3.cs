@@ -6,7 +6,7 @@ namespace OkuNoHosomichiX
 		IPhraseByColor3[] phraseArrayE;
 		public HaikuBookTest3(EnglishVerse ku)
 		{
-			string[] dummyArray = {
+			string[] phrases = {
 				"\n", 
 				ku.kamiE, 
 				"\n     ",
@@ -19,7 +19,7 @@ namespace OkuNoHosomichiX
 				" Donald Keene"
 				
 			};
-			int dummyLength = dummyArray.Length;
+			int phraseCount = phrases.Length;
 			
 			int[] a = new int[25];
 			System.Random rnd = new System.Random();
@@ -37,11 +37,10 @@ namespace OkuNoHosomichiX
 				
 			}
 			
-			phraseArrayE = new IPhraseByColor3[dummyLength];
-			IPhraseByColor3 dummy ;
+			phraseArrayE = new IPhraseByColor3[phraseCount];
 			
-			for (int n = 0;n<=dummyLength-1;n++) {
-				phraseArrayE[n] = dummy = new HaikuPhrase3(dummyArray[n],a[n]);
+			for (int n = 0;n<=phraseCount-1;n++) {
+				phraseArrayE[n] = new HaikuPhrase3(phrases[n],a[n]);
 			}
 			
 		}

@@ -6,7 +6,7 @@ namespace OkuNoHosomichiX
 	}
 	internal class HaikuPhrase3: PhraseAnalyzer3, IPhraseByColor3
 	{
-		public HaikuPhrase3 (string dummyPhrase, int n) : base (dummyPhrase, n)
+		public HaikuPhrase3 (string phrase, int colorNumber) : base (phrase, colorNumber)
 		{
 		}
 		void IPhraseByColor3.WriteHaikuPhrase3(IDisplayWorkshop3 workshop3)

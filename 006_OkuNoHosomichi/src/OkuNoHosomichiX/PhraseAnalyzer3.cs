@@ -5,12 +5,12 @@ namespace OkuNoHosomichiX
 	internal abstract class PhraseAnalyzer3
 	{
 		readonly string actualPhrase;
-		readonly int n;
+		readonly int colorNumber;
 		Color color;
-		public PhraseAnalyzer3(string dummyPhrase, int nDummy)
+		public PhraseAnalyzer3(string phrase, int colorNumber)
 		{
-			actualPhrase = dummyPhrase;
-			n = nDummy;
+			actualPhrase = phrase;
+			this.colorNumber = colorNumber;
 		}
 		protected string GetPhrase()
 		{
@@ -18,7 +18,7 @@ namespace OkuNoHosomichiX
 		}
 		protected Color GetColor()
 		{
-			switch (n) {
+			switch (colorNumber) {
 				case (1): color = Color.Red; break;
 				case (2):color = Color.Tomato; break;
 				case (3):color = Color.Crimson; break;
